@@ -21,11 +21,15 @@ namespace SkyrimEarlyTuner
             // compass state in its constructor, so it must be set before Application.Run.
             if (Bsa.BSAState.SkyrimDataFilesPath == null)
             {
-                // The file is opened relative to the working directory; if it is missing the
-                // constructor throws before the main form exists.
-                System.IO.StreamReader reader = new System.IO.StreamReader("installation path.txt");
-                string Path = reader.ReadLine();
-                reader.Close();
+                // The file is read relative to the working directory; if it is missing the path
+                // stays null and the message below tells how to set it.
+                string Path = null;
+                if (System.IO.File.Exists("installation path.txt"))
+                {
+                    System.IO.StreamReader reader = new System.IO.StreamReader("installation path.txt");
+                    Path = reader.ReadLine();
+                    reader.Close();
+                }
                 if (string.IsNullOrWhiteSpace(Path) || !System.IO.File.Exists(Path))
                 {
                     MessageBox.Show("Impossible to locate your Skyrim installation path.\nEnter the path to your TESV.exe in the file \"installation path.txt\" to fix this.");

@@ -8,6 +8,7 @@ using Xunit;
 namespace SkyrimEarlyTuner.Tests
 {
     // Drives the Compass tab of MainForm against a temporary Data folder, as Program.Main joins them.
+    [Collection("BSAState")]
     public class CompassTabTests : IDisposable
     {
         // The five applied options, in the order of the lines that Apply writes.
